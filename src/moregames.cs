@@ -1,0 +1,32 @@
+using UnityEngine;
+
+public class moregames : MonoBehaviour {
+
+
+	public tk2dUIItem button;
+	
+	// Use this for initialization
+	void Start () {
+
+		// button must be assigned in the inspector, or Start throws.
+		button.OnClick += moregamesg;
+
+	}
+
+	void moregamesg(){
+		
+		Debug.Log("moregames!!!");
+		
+		// Tries the market link first; on an exception, opens the web page.
+		try 
+		{
+			Application.OpenURL("market://search?q=pub:WelbeVel");
+		}
+		catch   
+		{
+			Application.OpenURL("https://play.google.com/store/apps/developer?id=WelbeVel");
+		}
+		
+	}
+
+}
