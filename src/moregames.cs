@@ -9,11 +9,11 @@ public class moregames : MonoBehaviour {
 	void Start () {
 
 		// button must be assigned in the inspector, or Start throws.
-		button.OnClick += moregamesg;
+		button.OnClick += OpenStore;
 
 	}
 
-	void moregamesg(){
+	void OpenStore(){
 		
 		Debug.Log("moregames!!!");
 		

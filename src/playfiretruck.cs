@@ -7,11 +7,11 @@ public class playfiretruck : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		
-		button.OnClick += moregamesg;
+		button.OnClick += OpenStore;
 		
 	}
 	
-	void moregamesg(){
+	void OpenStore(){
 		
 		Debug.Log("moregames!!!");
 		
